@@ -25,16 +25,16 @@ namespace App.Settings
         if ((addedHandler == false)) {
           object obj = addedHandlerLockObject;
           global::Microsoft.VisualBasic.CompilerServices.ObjectFlowControl.CheckForSyncLockOnValueType(obj);
-          bool tp_s = false;
+          bool lockTaken = false;
           try {
-            global::System.Threading.Monitor.Enter(obj, ref tp_s);
+            global::System.Threading.Monitor.Enter(obj, ref lockTaken);
             if ((addedHandler == false)) {
               g.Application.Shutdown += new global::Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler(AutoSaveSettings);
               addedHandler = true;
             }
           }
           finally {
-            if (tp_s) global::System.Threading.Monitor.Exit(obj);
+            if (lockTaken) global::System.Threading.Monitor.Exit(obj);
           }
         }
         return defaultInstance;
