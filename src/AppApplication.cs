@@ -13,11 +13,11 @@ namespace App
 
     [global::System.STAThread]
     internal static void Main(string[] args) {
-      g.Application.Run(args);
+      MyProject.Application.Run(args);
     }
   }
 
-  internal static class g {
+  internal static class MyProject {
     internal static readonly AppApplication Application = new AppApplication();
   }
 }

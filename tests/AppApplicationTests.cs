@@ -12,7 +12,7 @@ public class AppApplicationTests
     Forms.Application.Idle += (sender, e) => {
       if (Forms.Application.OpenForms.Count > 0) Forms.Application.OpenForms[0].Close();
     };
-    g.Application.Run(new string[0]);
+    MyProject.Application.Run(new string[0]);
     Assert.True(saved);
   }
 }

@@ -15,7 +15,7 @@ namespace App.Settings
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
     private static void AutoSaveSettings(global::System.Object sender, global::System.EventArgs e) {
-      if (g.Application.SaveMySettingsOnExit) {
+      if (MyProject.Application.SaveMySettingsOnExit) {
         SettingsModule.Settings.Save();
       }
     }
@@ -29,7 +29,7 @@ namespace App.Settings
           try {
             global::System.Threading.Monitor.Enter(obj, ref lockTaken);
             if ((addedHandler == false)) {
-              g.Application.Shutdown += new global::Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler(AutoSaveSettings);
+              MyProject.Application.Shutdown += new global::Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler(AutoSaveSettings);
               addedHandler = true;
             }
           }
